@@ -18,8 +18,7 @@ namespace Moonlit.App.DefaultBoots
          var t = (DefaultTypeAlias)TypeAlias.Instance;
          // The as-cast yields null for any other IModuleInstallContext implementation, so this
          // installer relies on receiving the framework's own ModuleInstallContext.
-         var c = context as ModuleInstallContext;
-         var register = new AutofacTypeRegister(c.ContainerBuilder);
+         var register = new AutofacTypeRegister((context as ModuleInstallContext).ContainerBuilder);
 
          // Each type goes to both the Autofac builder and the alias registry.
          context.EachType((type) =>
