@@ -15,7 +15,7 @@ namespace Moonlit.App.DefaultBoots
       /// <param name="context"></param>
       public void Install(IModuleInstallContext context)
       {
-         var t = (DefaultTypeAlias)TypeAlias.Instance;
+         var typeAlias = (DefaultTypeAlias)TypeAlias.Instance;
          // The as-cast yields null for any other IModuleInstallContext implementation, so this
          // installer relies on receiving the framework's own ModuleInstallContext.
          var register = new AutofacTypeRegister((context as ModuleInstallContext).ContainerBuilder);
@@ -24,7 +24,7 @@ namespace Moonlit.App.DefaultBoots
          context.EachType((type) =>
          {
             register.Register(type);
-            t.Register(type);
+            typeAlias.Register(type);
          });
 
       }
